@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class create : MonoBehaviour
 {
+    //创建农场信息输入框
+    public Transform farm;
+
     void Start()
     {
     }

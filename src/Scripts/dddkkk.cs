@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class dddkkk : MonoBehaviour
 {
+    //旋转速度
+    public float Speed = 1f;
+    private int mouseButton;
+    private float mousePositionX, mousePositionY, UpMousePositionX, UpMousePositionY;
+
     void Start()
     {
 

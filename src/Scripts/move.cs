@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class move : MonoBehaviour
 {
+    public float moveSpeed;
+    //跳跃速度
+    public float JumpSpeed = 5f;
+    private Rigidbody _rigidbody;
+
     public move()
     {
         this.moveSpeed = 10f;
