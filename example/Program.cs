@@ -26,9 +26,9 @@ public class Program
             Input.words = line.Split(' ');
             foreach (string word in Input.words)
             {
-                string[] xy = word.Split(',');
                 if (word.Contains(','))
                 {
+                    string[] xy = word.Split(',');
                     Input.mousePosition = new Vector3(float.Parse(xy[0]), float.Parse(xy[1]), 0);
                 }
                 else
