@@ -13,7 +13,7 @@ public class Program
         GameObject camera = new GameObject();
         camera.AddComponent<dddkkk>();
         GameObject canvas = new GameObject();
-        //创建农场输入框，起初隐藏
+        //农场输入框，起初隐藏
         GameObject box = new GameObject();
         box.SetActive(false);
         canvas.AddComponent<create>().farm = box.transform;
@@ -23,6 +23,7 @@ public class Program
         string line;
         while ((line = Console.ReadLine()) != null)
         {
+            Input.last = Input.words;
             Input.words = line.Split(' ');
             foreach (string word in Input.words)
             {

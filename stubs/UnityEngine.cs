@@ -9,12 +9,7 @@ public struct Vector3
 {
     public float x, y, z;
 
-    public Vector3(float x, float y, float z)
-    {
-        this.x = x;
-        this.y = y;
-        this.z = z;
-    }
+    public Vector3(float x, float y, float z) => (this.x, this.y, this.z) = (x, y, z);
 
     public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 
@@ -37,11 +32,13 @@ public static class Mathf
 
 public static class Input
 {
-    //本帧输入的词
-    public static string[] words;
+    //本帧和上一帧输入的词
+    public static string[] words = { }, last;
     public static Vector3 mousePosition;
 
     public static bool GetKey(KeyCode key) => words.Contains(key.ToString());
+
+    public static bool GetKeyDown(KeyCode key) => GetKey(key) && !last.Contains(key.ToString());
 
     public static bool GetMouseButtonDown(int button) => words.Contains("down" + button);
 
@@ -54,10 +51,7 @@ public class GameObject
     public Transform transform;
     public bool activeSelf = true;
 
-    public GameObject()
-    {
-        transform = AddComponent<Transform>();
-    }
+    public GameObject() => transform = AddComponent<Transform>();
 
     public void SetActive(bool value) => activeSelf = value;
 

@@ -41,7 +41,7 @@ public partial class move : MonoBehaviour
         }
         //跳
         //空格键，角色是在地面上跳起，而不是在半空中
-        if (Input.GetKey(KeyCode.Space) && Mathf.Abs(_rigidbody.velocity.y) < 0.001f)
+        if (Input.GetKeyDown(KeyCode.Space) && Mathf.Abs(_rigidbody.velocity.y) < 0.001f)
         {
             //会进行加力，实现跳跃的过程
             //向量的第二个分量为跳跃高度
