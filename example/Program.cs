@@ -11,7 +11,7 @@ public class Program
         Rigidbody body = player.AddComponent<Rigidbody>();
         player.AddComponent<move>();
         GameObject camera = new GameObject();
-        camera.AddComponent<dddkkk>();
+        camera.AddComponent<rotate>();
         GameObject canvas = new GameObject();
         //农场输入框，起初隐藏
         GameObject box = new GameObject();

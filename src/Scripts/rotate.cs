@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class dddkkk : MonoBehaviour
+public partial class rotate : MonoBehaviour
 {
     //旋转速度
     public float Speed = 1f;
