@@ -5,7 +5,7 @@ public partial class rotate : MonoBehaviour
     //旋转速度
     public float Speed = 1f;
     private int mouseButton;
-    private float mousePositionX, mousePositionY, UpMousePositionX, UpMousePositionY;
+    private float mousePositionX, mousePositionY, mouseOffsetX, mouseOffsetY;
 
     void Start()
     {
@@ -17,7 +17,7 @@ public partial class rotate : MonoBehaviour
         //调用检测鼠标是否按下
         mouse();
         //相机的方式跟进鼠标旋转游戏场景
-        transform.Rotate(UpMousePositionY * Speed, UpMousePositionX * Speed, 0);
+        transform.Rotate(mouseOffsetY * Speed, mouseOffsetX * Speed, 0);
 
     }
 
@@ -45,10 +45,10 @@ public partial class rotate : MonoBehaviour
         if (mouseButton == 1)
         {
             //水平方向的偏移量
-            UpMousePositionX = (Input.mousePosition.x - mousePositionX) * Time.deltaTime;
+            mouseOffsetX = (Input.mousePosition.x - mousePositionX) * Time.deltaTime;
 
             //垂直方向的偏移量
-            UpMousePositionY = (Input.mousePosition.y - mousePositionY) * Time.deltaTime;
+            mouseOffsetY = (Input.mousePosition.y - mousePositionY) * Time.deltaTime;
 
             //记录鼠标当前位置
             mousePositionX = Input.mousePosition.x;
@@ -57,8 +57,8 @@ public partial class rotate : MonoBehaviour
         else
         {
             //停止
-            UpMousePositionX = 0f;
-            UpMousePositionY = 0f;
+            mouseOffsetX = 0f;
+            mouseOffsetY = 0f;
         }
 
     }
