@@ -2,15 +2,11 @@ using UnityEngine;
 
 public partial class move : MonoBehaviour
 {
-    public float moveSpeed;
+    public float moveSpeed = 10f;
     //跳跃速度
     public float JumpSpeed = 5f;
     private Rigidbody _rigidbody;
 
-    public move()
-    {
-        this.moveSpeed = 10f;
-    }
     void Start()
     {
         _rigidbody = GetComponent<Rigidbody>();
